@@ -1020,7 +1020,8 @@ namespace GraphicFormWithoutBorders
             e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighSpeed;
 
             // Redefine  graphics form
-            e.Graphics.DrawRectangle(new Pen(Color.Black, 3f), Rectangle.FromLTRB(2, 2, Width - 2, Height - 2));
+            using (var pen = new Pen(Color.Black, 3f))
+                e.Graphics.DrawRectangle(pen, Rectangle.FromLTRB(2, 2, Width - 2, Height - 2));
         }
 
         private void MinToolStripMenuItem_Paint(object sender, PaintEventArgs e)
@@ -1081,7 +1082,7 @@ namespace GraphicFormWithoutBorders
         {
             entryMin = false;
             MinToolStripMenuItem.Invalidate();
-            ToolTip1.RemoveAll();
+            ToolTip1.Hide(MenuStrip1);
         }
 
         private void MinToolStripMenuItem_MouseEnter(object sender, EventArgs e)
@@ -1179,7 +1180,7 @@ namespace GraphicFormWithoutBorders
         {
             entryMax = false;
             MaxToolStripMenuItem.Invalidate();
-            ToolTip1.RemoveAll();
+            ToolTip1.Hide(MenuStrip1);
         }
 
         private void MaxToolStripMenuItem_MouseEnter(object sender, EventArgs e)
@@ -1257,7 +1258,7 @@ namespace GraphicFormWithoutBorders
         {
             entryClose = false;
             CloseToolStripMenuItem.Invalidate();
-            ToolTip1.RemoveAll();
+            ToolTip1.Hide(MenuStrip1);
         }
 
         private void CloseToolStripMenuItem_MouseEnter(object sender, EventArgs e)
@@ -1476,13 +1477,13 @@ namespace GraphicFormWithoutBorders
         // Return x - value out of Long - Value
         private static int LoWord(int dwValue)  // Define LOWORD 
         {
-            return dwValue & 0xFFFF;
+            return (short)(dwValue & 0xFFFF);
         }
 
         // Return y - value out of Long - Value
         private static int HiWord(int dwValue)  // Define HIWORD
         {
-            return dwValue >> 16 & 0xFFFF;
+            return (short)(dwValue >> 16 & 0xFFFF);
         }
 
         // Determine which border area is under the cursor
@@ -1495,42 +1496,42 @@ namespace GraphicFormWithoutBorders
             int htLeft = 10, htRight = 11, htTop = 12, htTopLeft = 13, htTopRight = 14, htBottom = 15, htBottomLeft = 16, htBottomRight = 17;
 
             // Take coordinates from screen and send it to containter form
-            var ptScreen = new Point(LoWord((int)lparam), HiWord((int)lparam));   // LoWord = X ; HiWord = Y
+            var ptScreen = new Point(LoWord((int)lparam.ToInt64()), HiWord((int)lparam.ToInt64()));   // LoWord = X ; HiWord = Y
 
             // TOP CORNERS - Creates a rectangle with dimensions referred by control and send it to receive screen coordinates
             Rectangle R;
-            R = RectangleToScreen(new Rectangle(0, MenuStrip1.Height, 10, MenuStrip1.Height + 10));
+            R = RectangleToScreen(Rectangle.FromLTRB(0, MenuStrip1.Height, 10, MenuStrip1.Height + 10));
             if (R.Contains(ptScreen)) // Top Left corner	
                 return new IntPtr(htTopLeft);
-            R = RectangleToScreen(new Rectangle(Width - 10, MenuStrip1.Height, Width, MenuStrip1.Height + 10));
+            R = RectangleToScreen(Rectangle.FromLTRB(Width - 10, MenuStrip1.Height, Width, MenuStrip1.Height + 10));
             if (R.Contains(ptScreen)) // Top Right corner
                 return new IntPtr(htTopRight);
 
             // BOTTOM CORNERS - Creates another rectangle with dimensions referred by control and send it to receive screen coordinates
-            R = RectangleToScreen(new Rectangle(0, Height - 10, 10, Height));
+            R = RectangleToScreen(Rectangle.FromLTRB(0, Height - 10, 10, Height));
             if (R.Contains(ptScreen)) // Bottom Left corner
                 return new IntPtr(htBottomLeft);
-            R = RectangleToScreen(new Rectangle(Width - 10, Height - 10, Width, Height));
+            R = RectangleToScreen(Rectangle.FromLTRB(Width - 10, Height - 10, Width, Height));
             if (R.Contains(ptScreen)) // Bottom Right corner
                 return new IntPtr(htBottomRight);
 
             // TOP BORDER - Creates another rectangle with dimensions referred by control and send it to receive screen coordinates
-            R = RectangleToScreen(new Rectangle(0, MenuStrip1.Height, Width, MenuStrip1.Height + 10));
+            R = RectangleToScreen(Rectangle.FromLTRB(0, MenuStrip1.Height, Width, MenuStrip1.Height + 10));
             if (R.Contains(ptScreen)) // Top border
                 return new IntPtr(htTop);
 
             // LEFT BORDER - Creates another rectangle with dimensions referred by control and send it to receive screen coordinates
-            R = RectangleToScreen(new Rectangle(0, MenuStrip1.Height, 10, Height - 10));
+            R = RectangleToScreen(Rectangle.FromLTRB(0, MenuStrip1.Height, 10, Height - 10));
             if (R.Contains(ptScreen)) // Left border
                 return new IntPtr(htLeft);
 
             // RIGHT BORDER - Creates another rectangle with dimensions referred by control and send it to receive screen coordinates
-            R = RectangleToScreen(new Rectangle(Width - 10, MenuStrip1.Height, Width, Height - 10));
+            R = RectangleToScreen(Rectangle.FromLTRB(Width - 10, MenuStrip1.Height, Width, Height - 10));
             if (R.Contains(ptScreen)) // Right border
                 return new IntPtr(htRight);
 
             // BOTTOM BORDER - Creates another rectangle with dimensions referred by control and send it to receive screen coordinates
-            R = RectangleToScreen(new Rectangle(10, Height - 10, Width - 10, Height));
+            R = RectangleToScreen(Rectangle.FromLTRB(10, Height - 10, Width - 10, Height));
             if (R.Contains(ptScreen)) // Bottom border
                 return new IntPtr(htBottom);
 
@@ -1541,8 +1542,8 @@ namespace GraphicFormWithoutBorders
         // Show the About box
         private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var f = new AboutBox1();
-            f.ShowDialog();
+            using (var f = new AboutBox1())
+                f.ShowDialog();
         }
     }
 }

@@ -171,10 +171,10 @@ namespace GraphicFormWithoutBorders.Tests
                     {
                         watched.HitTest(5, top), watched.HitTest(w - 5, top), watched.HitTest(5, h - 5), watched.HitTest(w - 5, h - 5),
                         watched.HitTest(w / 2, top), watched.HitTest(5, h / 2), watched.HitTest(w - 5, h / 2), watched.HitTest(w / 2, h - 5),
-                        watched.HitTest(w / 2, h / 2),
+                        watched.HitTest(w / 2, h / 2), watched.HitTest(5, top + 10), watched.HitTest(w / 2, top + 10),
                     };
-                    // top left, top right, bottom left, bottom right, top, left, right, bottom, client
-                    Assert.Equal(new[] { 13, 14, 16, 17, 12, 10, 11, 15, 1 }, codes.Select(c => c.ToInt32()));
+                    // top left, top right, bottom left, bottom right, top, left, right, bottom, client; the top zones are 10 px tall
+                    Assert.Equal(new[] { 13, 14, 16, 17, 12, 10, 11, 15, 1, 10, 1 }, codes.Select(c => c.ToInt32()));
                 });
             }
         }
