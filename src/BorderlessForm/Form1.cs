@@ -72,7 +72,7 @@ namespace GraphicFormWithoutBorders
             // 
             MenuStrip1.BackColor = SystemColors.ControlDarkDark;
             MenuStrip1.BackgroundImageLayout = ImageLayout.None;
-            MenuStrip1.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(204));
+            MenuStrip1.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 204);
             MenuStrip1.Items.AddRange(new ToolStripItem[] { FileToolStripMenuItem, OptionsToolStripMenuItem, HelpToolStripMenuItem, MinToolStripMenuItem, MaxToolStripMenuItem, CloseToolStripMenuItem, ToolStripMenuItem1, ToolStripMenuItem2 });
             MenuStrip1.Location = new Point(0, 0);
             MenuStrip1.Name = "MenuStrip1";
@@ -192,7 +192,7 @@ namespace GraphicFormWithoutBorders
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(204));
+            Label1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 204);
             Label1.ForeColor = Color.Red;
             Label1.Location = new Point(34, 44);
             Label1.Name = "Label1";
@@ -1280,7 +1280,7 @@ namespace GraphicFormWithoutBorders
             if (e.Button == MouseButtons.Left)
             {
                 MenuStrip1.Capture = false;
-                var message = Message.Create(Handle, Conversions.ToInteger("&HA1"), new IntPtr(2), IntPtr.Zero);
+                var message = Message.Create(Handle, 0xA1, new IntPtr(2), IntPtr.Zero);
                 WndProc(ref message);
             }
         }
