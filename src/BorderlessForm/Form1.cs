@@ -1041,7 +1041,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, MinToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a9, r9, g9, b9), Color.FromArgb(a8, r8, g8, b8));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, MinToolStripMenuItem.Size.Width, MinToolStripMenuItem.Size.Height);
@@ -1057,7 +1056,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, MinToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a8, r8, g8, b8), Color.FromArgb(a9, r9, g9, b9));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, MinToolStripMenuItem.Size.Width, MinToolStripMenuItem.Size.Height);
@@ -1109,7 +1107,6 @@ namespace GraphicFormWithoutBorders
                     var p1 = new Point(0, 0);
                     var p2 = new Point(0, MaxToolStripMenuItem.Size.Height);
                     var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a9, r9, g9, b9), Color.FromArgb(a8, r8, g8, b8));
-                    var pen = new Pen(linGrBrush);
 
                     // Construct a gradient-filled rectangle from entire client area.
                     e.Graphics.FillRectangle(linGrBrush, 0, 0, MaxToolStripMenuItem.Size.Width, MaxToolStripMenuItem.Size.Height);
@@ -1124,7 +1121,6 @@ namespace GraphicFormWithoutBorders
                     var p1 = new Point(0, 0);
                     var p2 = new Point(0, MaxToolStripMenuItem.Size.Height);
                     var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a8, r8, g8, b8), Color.FromArgb(a9, r9, g9, b9));
-                    var pen = new Pen(linGrBrush);
 
                     // Construct a gradient-filled rectangle from entire client area.
                     e.Graphics.FillRectangle(linGrBrush, 0, 0, MaxToolStripMenuItem.Size.Width, MaxToolStripMenuItem.Size.Height);
@@ -1141,7 +1137,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, MaxToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a9, r9, g9, b9), Color.FromArgb(a8, r8, g8, b8));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, MaxToolStripMenuItem.Size.Width, MaxToolStripMenuItem.Size.Height);
@@ -1155,7 +1150,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, MaxToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a8, r8, g8, b8), Color.FromArgb(a9, r9, g9, b9));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, MaxToolStripMenuItem.Size.Width, MaxToolStripMenuItem.Size.Height);
@@ -1215,7 +1209,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, CloseToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a11, r11, g11, b11), Color.FromArgb(a10, r10, g10, b10));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, CloseToolStripMenuItem.Size.Width, CloseToolStripMenuItem.Size.Height);
@@ -1232,7 +1225,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, CloseToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a8, r8, g8, b8), Color.FromArgb(a9, r9, g9, b9));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, CloseToolStripMenuItem.Size.Width, CloseToolStripMenuItem.Size.Height);
@@ -1291,7 +1283,6 @@ namespace GraphicFormWithoutBorders
             var p1 = new Point(0, 0);
             var p2 = new Point(0, MenuStrip1.Size.Height);
             var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a2, r2, g2, b2), Color.FromArgb(a3, r3, g3, b3));
-            var pen = new Pen(linGrBrush);
 
             // Construct a gradient-filled rectangle from entire client area.
             e.Graphics.FillRectangle(linGrBrush, 0, 0, MenuStrip1.Size.Width, MenuStrip1.Size.Height);
@@ -1306,7 +1297,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, FileToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a9, r9, g9, b9), Color.FromArgb(a8, r8, g8, b8));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, FileToolStripMenuItem.Size.Width, FileToolStripMenuItem.Size.Height);
@@ -1321,7 +1311,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, FileToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a8, r8, g8, b8), Color.FromArgb(a9, r9, g9, b9));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, FileToolStripMenuItem.Size.Width, FileToolStripMenuItem.Size.Height);
@@ -1358,7 +1347,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, OptionsToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a9, r9, g9, b9), Color.FromArgb(a8, r8, g8, b8));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, OptionsToolStripMenuItem.Size.Width, OptionsToolStripMenuItem.Size.Height);
@@ -1373,7 +1361,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, OptionsToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a8, r8, g8, b8), Color.FromArgb(a9, r9, g9, b9));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, OptionsToolStripMenuItem.Size.Width, OptionsToolStripMenuItem.Size.Height);
@@ -1405,7 +1392,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, HelpToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a21, r21, g21, b21), Color.FromArgb(a20, r20, g20, b20));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, HelpToolStripMenuItem.Size.Width, HelpToolStripMenuItem.Size.Height);
@@ -1420,7 +1406,6 @@ namespace GraphicFormWithoutBorders
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, HelpToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a8, r8, g8, b8), Color.FromArgb(a9, r9, g9, b9));
-                var pen = new Pen(linGrBrush);
 
                 // Construct a gradient-filled rectangle from entire client area.
                 e.Graphics.FillRectangle(linGrBrush, 0, 0, HelpToolStripMenuItem.Size.Width, HelpToolStripMenuItem.Size.Height);
