@@ -892,7 +892,7 @@ namespace GraphicFormWithoutBorders
         private ToolStripMenuItem _ToolStripMenuItem2;
 
         // Variables for Min ToolStripMenuItem
-        private int we;
+        private int minLeftMargin;
         private Color lightgray = Color.FromName("LightGray");
         private byte g8;
         private byte b8;
@@ -1012,8 +1012,8 @@ namespace GraphicFormWithoutBorders
         private void FirePaintEvents(PaintEventArgs e)
         {
             // Call neighbor minimum and maximum that it be sized next to close
-            we = MenuStrip1.Size.Width - (FileToolStripMenuItem.Size.Width + OptionsToolStripMenuItem.Size.Width) - HelpToolStripMenuItem.Size.Width - (MinToolStripMenuItem.Size.Width * 2 + 6) - MaxToolStripMenuItem.Size.Width - CloseToolStripMenuItem.Size.Width;
-            MinToolStripMenuItem.Margin = new Padding(we, 2, 2, 2);
+            minLeftMargin = MenuStrip1.Size.Width - (FileToolStripMenuItem.Size.Width + OptionsToolStripMenuItem.Size.Width) - HelpToolStripMenuItem.Size.Width - (MinToolStripMenuItem.Size.Width * 2 + 6) - MaxToolStripMenuItem.Size.Width - CloseToolStripMenuItem.Size.Width;
+            MinToolStripMenuItem.Margin = new Padding(minLeftMargin, 2, 2, 2);
 
             // Define quality of graphic objects
             e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.High;
@@ -1037,7 +1037,7 @@ namespace GraphicFormWithoutBorders
             if (entryMin)
             {
                 // Define GradientBrush
-                MinToolStripMenuItem.Margin = new Padding(we, 2, 2, 2);
+                MinToolStripMenuItem.Margin = new Padding(minLeftMargin, 2, 2, 2);
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, MinToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a9, r9, g9, b9), Color.FromArgb(a8, r8, g8, b8));
@@ -1052,7 +1052,7 @@ namespace GraphicFormWithoutBorders
             else
             {
                 // Define GradientBrush
-                MinToolStripMenuItem.Margin = new Padding(we, 2, 2, 2);
+                MinToolStripMenuItem.Margin = new Padding(minLeftMargin, 2, 2, 2);
                 var p1 = new Point(0, 0);
                 var p2 = new Point(0, MinToolStripMenuItem.Size.Height);
                 var linGrBrush = new System.Drawing.Drawing2D.LinearGradientBrush(p1, p2, Color.FromArgb(a8, r8, g8, b8), Color.FromArgb(a9, r9, g9, b9));
