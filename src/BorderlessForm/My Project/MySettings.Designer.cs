@@ -1,5 +1,4 @@
 namespace GraphicFormWithoutBorders.My {
-    using System.Runtime.CompilerServices;
     using System.Threading;
     using Microsoft.VisualBasic.CompilerServices;
     
@@ -11,7 +10,7 @@ namespace GraphicFormWithoutBorders.My {
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.SettingsBase.Synchronized(new MySettings())));
 #pragma warning disable
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 #pragma warning restore
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
